@@ -7,15 +7,15 @@ namespace ConsoleApplication2
         static void Main(string[] args)
         {
             Console.Write("Enter start hours:");
-            string _startHours = Console.ReadLine();
+            string input = Console.ReadLine();
             // int.Parse throws on non-numeric or empty input.
-            int startHours = int.Parse(_startHours);
+            int startHours = int.Parse(input);
             Console.Write("Enter start minutes:");
-            _startHours = Console.ReadLine();
-            int startMinutes = int.Parse(_startHours);
+            input = Console.ReadLine();
+            int startMinutes = int.Parse(input);
             Console.Write("Enter how minutes:");
-            _startHours = Console.ReadLine();
-            int Howminutes = int.Parse(_startHours);
+            input = Console.ReadLine();
+            int Howminutes = int.Parse(input);
 
             // Everything is folded into minutes from midnight, so minute overflow carries into
             // hours. For example, 9h 50min plus 25 gives 615, which prints as 10h 15min.
