@@ -14,7 +14,7 @@ namespace ConsoleApplication1
             // 65536 covers every 16-bit code, so the loop reaches every possible char value.
             for (int c = 0; c < 65536; ++c)
             {
-                if (searchedChar == (ushort)c)
+                if (searchedChar == c)
                 {
                     Console.WriteLine("Код {0} -> {1}", c, searchedChar);
                 }
