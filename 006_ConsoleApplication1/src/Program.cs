@@ -6,14 +6,14 @@ namespace ConsoleApplication1
     {
         static void Main(string[] args)
         {
-            int a = 1;
-            int b = 1;
-            while (a <= 16)
+            int i = 1;
+            int sum = 1;
+            while (i <= 16)
             {
-                Console.WriteLine("i={0}, sum={1}", a, b);
-                a *= 2;
-                // Adds the doubled value, so the printed sum includes the current a (16 gives 31).
-                b += a;
+                Console.WriteLine("i={0}, sum={1}", i, sum);
+                i *= 2;
+                // Adds the doubled value, so the printed sum includes the current i (16 gives 31).
+                sum += i;
             }
         }
     }
